@@ -347,6 +347,7 @@ public class url1 : MonoBehaviour {
 		// texts must hold at least seven entries, since count runs 0 to 6; a shorter array throws
 		// here on the first frame it reaches.
 		t1 = texts[count];
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), t1);
 		
 		// Styles are rebuilt on every OnGUI call, which can run several times per frame.
 		GUIStyle buttonStyle;
