@@ -87,6 +87,10 @@ public static class Program
     {
         Time.deltaTime = 0.1f;
         Send("Update");
+        // As Unity does, OnGUI runs for the layout, then for the repaint, which draws and is tapped.
+        Event.current.type = EventType.Layout;
+        Send("OnGUI");
+        Event.current.type = EventType.Repaint;
         GUI.drawn.Clear();
         GUI.tap = tap;
         Send("OnGUI");

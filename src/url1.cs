@@ -421,8 +421,7 @@ public class url1 : MonoBehaviour {
 		}
 
 		// Advances the background frame about every half second; OnGUI runs more than once per
-		// frame, so deltaTime may be added several times per frame and the cycle runs faster than
-		// the threshold suggests.
+		// frame, so deltaTime is added only in the repaint pass, once a frame.
 		if(time1>=0.5f){
 			
 			
@@ -441,7 +440,7 @@ public class url1 : MonoBehaviour {
 			
 			// Reset to zero rather than subtracting 0.5, so leftover time is dropped each step.
 			time1=0;
-		}else{
+		}else if(Event.current.type == EventType.Repaint){
 			
 			
 			time1+=Time.deltaTime;

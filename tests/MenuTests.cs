@@ -39,6 +39,10 @@ public class MenuTests : Scene
         // At 0.1 s a pass, each frame shows for six passes; after frame6 comes frame0 again.
         IEnumerable<string> expected = Enumerable.Range(0, 43).Select(pass => "DrawTexture (0, 0, 1280, 720) frame" + pass / 6 % 7);
         Assert.Equal(expected, Enumerable.Range(0, 43).Select(_ => Pass(menu)[0]));
+        // Layout and repaint passes in each frame: the time counts once a frame, 0.5 s a picture.
+        GameObject framed = Menu();
+        Assert.Equal(Enumerable.Range(0, 36).Select(frame => "DrawTexture (0, 0, 1280, 720) frame" + frame / 5 % 7),
+            Enumerable.Range(0, 36).Select(_ => Frame(framed)[0]));
     }
 
     [Fact]

@@ -58,4 +58,14 @@ public abstract class Scene : IDisposable
         GUI.tap = null;
         return GUI.drawn.ToList();
     }
+
+    /// <summary>One frame as Unity runs OnGUI: a layout pass, then a repaint pass; returns what the
+    /// repaint drew.</summary>
+    protected static List<string> Frame(GameObject o)
+    {
+        Event.current.type = EventType.Layout;
+        o.SendMessage("OnGUI");
+        Event.current.type = EventType.Repaint;
+        return Pass(o);
+    }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's immediate-mode GUI, textures, fonts and GUIText: each GUI call of
 // an OnGUI pass is recorded in GUI.drawn, which the host clears before the pass, and a button
-// returns true when the tap that the host has set lies inside it.
+// returns true when the tap that the host has set lies inside it. Event.current.type tells which
+// pass of the frame runs; the host sets it.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -20,6 +21,20 @@ namespace UnityEngine
     public class GUIText : Behaviour
     {
         public string text;
+    }
+
+    public enum EventType
+    {
+        Layout,
+        Repaint,
+    }
+
+    public class Event
+    {
+        /// <summary>Set by the host before each OnGUI pass; Repaint unless it says otherwise.</summary>
+        public static Event current = new Event { type = EventType.Repaint };
+
+        public EventType type;
     }
 
     public enum TextAnchor
