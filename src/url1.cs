@@ -5,20 +5,20 @@ using System.Collections;
 /// changes where each button leads.
 /// </summary>
 public class url1 : MonoBehaviour {
-	private Texture t1;
-	private Texture t2;
-	private Texture t4;
+	private Texture background;
+	private Texture howToTexture;
+	private Texture privacyTexture;
 	public Texture [] texts;
-	private Texture2D t3;
+	private Texture2D buttonBackground;
 	public Font f1;
 	private int count=0;
-	private float time1;
+	private float backgroundTime;
 	
 	// Use this for initialization
 	void Start () {
-		t3 = (Texture2D)Resources.Load("link13");
-		t2 = (Texture)Resources.Load("howto");
-		t4 = (Texture2D)Resources.Load("privacy");
+		buttonBackground = (Texture2D)Resources.Load("link13");
+		howToTexture = (Texture)Resources.Load("howto");
+		privacyTexture = (Texture2D)Resources.Load("privacy");
 	
 	}
 
@@ -346,8 +346,8 @@ public class url1 : MonoBehaviour {
 	void OnGUI(){
 		// texts must hold at least seven entries, since count runs 0 to 6; a shorter array throws
 		// here on the first frame it reaches.
-		t1 = texts[count];
-		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), t1);
+		background = texts[count];
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), background);
 		
 		// Styles are rebuilt on every OnGUI call, which can run several times per frame.
 		GUIStyle buttonStyle;
@@ -356,7 +356,7 @@ public class url1 : MonoBehaviour {
 		buttonStyle2 = new GUIStyle();	
 		// Only buttonStyle gets the link13 background, font and size; the picture buttons use
 		// empty styles so just their texture shows.
-		buttonStyle.normal.background = t3;
+		buttonStyle.normal.background = buttonBackground;
 		buttonStyle.alignment =TextAnchor.MiddleCenter;
 		buttonStyle.fontSize = 24; 
 		buttonStyle.font =f1;
@@ -368,7 +368,7 @@ public class url1 : MonoBehaviour {
 			
 
 		// Rect is 200 square, centred vertically at half height.
-		if (GUI.Button(new Rect(10,Screen.height/2-100,200,200),t2,buttonStyle3))
+		if (GUI.Button(new Rect(10,Screen.height/2-100,200,200),howToTexture,buttonStyle3))
 		{
 
 
@@ -378,7 +378,7 @@ public class url1 : MonoBehaviour {
 				
 		}
 
-		if (GUI.Button(new Rect(Screen.width-160,Screen.height/2-80,150,150),t4,buttonStyle2))
+		if (GUI.Button(new Rect(Screen.width-160,Screen.height/2-80,150,150),privacyTexture,buttonStyle2))
 		{
 			
 			
@@ -422,7 +422,7 @@ public class url1 : MonoBehaviour {
 
 		// Advances the background frame about every half second; OnGUI runs more than once per
 		// frame, so deltaTime is added only in the repaint pass, once a frame.
-		if(time1>=0.5f){
+		if(backgroundTime>=0.5f){
 			
 			
 			// Wraps after index 6, giving a seven-frame loop.
@@ -439,11 +439,11 @@ public class url1 : MonoBehaviour {
 			
 			
 			// Reset to zero rather than subtracting 0.5, so leftover time is dropped each step.
-			time1=0;
+			backgroundTime=0;
 		}else if(Event.current.type == EventType.Repaint){
 			
 			
-			time1+=Time.deltaTime;
+			backgroundTime+=Time.deltaTime;
 			
 		}
 }
