@@ -13,11 +13,11 @@ namespace PoolKit
             // The int overload excludes its upper bound, so r is 2 to 7 and x is one of -2 to -7.
             int r = Random.Range(2, 8);
             // The float overload includes both ends, so z lies between -2.8 and -0.4.
-            float r2 = Random.Range(-2.8f, -(0.4f));
+            float r2 = Random.Range(-2.8f, -0.4f);
             pb = this.gameObject.GetComponent<PoolBall>();
-            pb.transform.position = new Vector3((float)-r, -2f, r2);
+            pb.transform.position = new Vector3(-r, -2f, r2);
             // The same spot is saved as the starting position, so a reset returns the ball here.
-            pb.m_initalPos = new Vector3((float)-r, -2f, r2);
+            pb.m_initalPos = new Vector3(-r, -2f, r2);
         }
         void Start()
         {

@@ -15,9 +15,9 @@ namespace PoolKit
             int r = Random.Range(10, 13);
             float r2 = Random.Range(0.4f, 2.8f);
             pb = this.gameObject.GetComponent<PoolBall>();
-            pb.transform.position = new Vector3((float)-r, -2f, r2);
+            pb.transform.position = new Vector3(-r, -2f, r2);
             // The same spot is saved as the starting position, so a reset returns the ball here.
-            pb.m_initalPos = new Vector3((float)-r, -2f, r2);
+            pb.m_initalPos = new Vector3(-r, -2f, r2);
         }
 
 

@@ -15,8 +15,8 @@ namespace PoolKit
             int r = Random.Range(2, 8);
             float r2 = Random.Range(0.4f, 2.8f);
             pb = this.gameObject.GetComponent<PoolBall>();
-            pb.transform.position = new Vector3((float)-r, -2f, r2);
-            pb.m_initalPos = new Vector3((float)-r, -2f, r2);
+            pb.transform.position = new Vector3(-r, -2f, r2);
+            pb.m_initalPos = new Vector3(-r, -2f, r2);
 
 
         }
