@@ -3,9 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Each public method is a click handler bound to one fixed table or cue index.
 /// </summary>
-public class ButtonMessage : UnityEngine.MonoBehaviour
+public class ButtonMessage : MonoBehaviour
 {
-	public UnityEngine.GameObject target;
+	public GameObject target;
 
 	public string message;
 
